@@ -1,0 +1,6 @@
+namespace WelviVio.HVAC.Revit
+{
+    public class CurveElementNode
+    {
+    }
+}
