@@ -9,9 +9,9 @@ namespace WelviVio.HVAC
 {
     public class CurveToFamilyInstances
     {
-        private List<Autodesk.Revit.DB.FamilyInstance> familyIntances = null;
+        private List<Autodesk.Revit.DB.FamilyInstance> familyInstances = null;
         private Revit.CurveElementNode curveNode;
-        public List<Autodesk.Revit.DB.FamilyInstance> FamilyInstances { get => familyIntances; set => familyIntances = value; }
+        public List<Autodesk.Revit.DB.FamilyInstance> FamilyInstances { get => familyInstances; set => familyInstances = value; }
         public Revit.CurveElementNode CurveNode { get => curveNode; set => curveNode = value; }
     }
 }
